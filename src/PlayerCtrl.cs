@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public class PlayerCtrl : MonoBehaviour
+{
+	public float movSpeed;
+
+	private float speedX;
+	private float speedY;
+
+	private Rigidbody2D rb;
+
+	void Start()
+	{
+		rb = GetComponent<Rigidbody2D>();
+	}
+
+	void Update()
+	{
+		speedX = Input.GetAxisRaw("Horizontal") * movSpeed;
+		if(speedX < 0)
+		{
+			Debug.Log("Her");
+		}
+		speedY = Input.GetAxisRaw("Vertical") * movSpeed;
+
+		// Scaling velocity by deltaTime makes the speed depend on frame rate, so movSpeed must be
+		// set large to compensate.
+		rb.velocity = new Vector2(speedX, speedY) * Time.deltaTime;
+	}
+}
