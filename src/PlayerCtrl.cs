@@ -23,8 +23,6 @@ public class PlayerCtrl : MonoBehaviour
 		}
 		speedY = Input.GetAxisRaw("Vertical") * movSpeed;
 
-		// Scaling velocity by deltaTime makes the speed depend on frame rate, so movSpeed must be
-		// set large to compensate.
-		rb.velocity = new Vector2(speedX, speedY) * Time.deltaTime;
+		rb.velocity = new Vector2(speedX, speedY);
 	}
 }
