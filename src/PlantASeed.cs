@@ -8,6 +8,7 @@ public class PlantASeed : MonoBehaviour
 {
     public GameObject seedprefab;
     public bool isonsoil;
+    int soiltriggers;
     // Update is called once per frame
     void Update()
     {
@@ -26,6 +27,7 @@ public class PlantASeed : MonoBehaviour
     {
         if (collision.tag == ("soil"))
         {
+            soiltriggers++;
             isonsoil = true;
 
         }
@@ -35,9 +37,7 @@ public class PlantASeed : MonoBehaviour
     {
         if (collision.tag == ("soil"))
         {
-            // Leaving any soil trigger clears the flag, even if another soil trigger still
-            // overlaps.
-            isonsoil = false;
+            isonsoil = --soiltriggers > 0;
 
         }
     }
